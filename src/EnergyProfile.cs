@@ -1,0 +1,5 @@
+[System.Serializable]
+public class EnergyProfile
+{
+    public float RenderScaleMultiplier = 1f;
+}

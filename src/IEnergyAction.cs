@@ -1,0 +1,4 @@
+public interface IEnergyAction
+{
+    void Apply(EnergyProfile profile);
+}
