@@ -48,10 +48,10 @@ public class RenderScaleAction : MonoBehaviour, IEnergyAction
     /// </summary>
     public void OnDisable()
     {
-        UniversalRenderPipelineAsset releaseRenderPipelineAsset = _currentRenderPipelineAsset as UniversalRenderPipelineAsset;
-        if (releaseRenderPipelineAsset != null)
+        UniversalRenderPipelineAsset pipelineAsset = _currentRenderPipelineAsset as UniversalRenderPipelineAsset;
+        if (pipelineAsset != null)
         {
-            releaseRenderPipelineAsset.renderScale = _cachedRenderScale;
+            pipelineAsset.renderScale = _cachedRenderScale;
         }
     }
 }
